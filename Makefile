@@ -12,4 +12,8 @@ test: bin/ObjeCMethods.dll bin/libios.so
 	mcs -r:$< -out:bin/Tests.exe tests/*.cs
 	$(MONO) bin/Tests.exe
 
-.PHONY: test
+example: bin/ObjeCMethods.dll bin/libios.so
+	mcs -r:$< -out:bin/Example.exe example/*.cs
+	$(MONO) bin/Example.exe
+
+.PHONY: test example
