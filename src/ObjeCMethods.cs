@@ -22,10 +22,7 @@ public static class ObjeCMethods
 	{
 		// "D" with no precision gives the plain decimal digits with a leading minus for negatives,
 		// so 1500 on board "main" is stored as "1500,main".
-		string str = score.ToString ("D");
-		string s = str;
-		s += ",";
-		s += boardid;
+		string s = score.ToString ("D") + "," + boardid;
 
 
 		// Nothing is sent here; the score only waits in PlayerPrefs, and a second call before it
